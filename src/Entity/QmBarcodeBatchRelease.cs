@@ -1,0 +1,20 @@
+using Admin.NET.Core;
+using SqlSugar;
+using System.Collections.Generic;
+
+namespace Lanvirex.Core.Entity
+{
+    /// <summary>
+    /// 条码批量放行
+    /// </summary>
+    [SugarTable(null, "条码批量放行")]
+    public class QmBarcodeBatchRelease : BillEntityBase
+    {
+        /// <summary>
+        /// 明细
+        /// </summary>
+        [SugarColumn(ColumnDescription = "明细", IsIgnore = true)]
+        [Navigate(NavigateType.OneToMany, nameof(Id), nameof(QmBarcodeBatchReleaseEntry.RootId))]
+        public List<QmBarcodeBatchReleaseEntry> Entries { get; set; }
+    }
+}

@@ -1,0 +1,151 @@
+using Admin.NET.Core;
+using SqlSugar;
+
+namespace Lanvirex.Core.Entity.Stk
+{
+    /// <summary>
+    /// 组装拆卸单子件明细
+    /// </summary>
+    [SugarTable(null, "组装拆卸单子件明细")]
+    public class StkAssembledAppSubEntry : EntryEntityBase
+    {
+        /// <summary>
+        /// 关联明细Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "关联明细Id")]
+        public long RelEntryId { get; set; }
+
+        /// <summary>
+        /// 物料
+        /// </summary>
+        [SugarColumn(ColumnDescription = "物料Id")]
+        public long MaterialId { get; set; }
+
+        /// <summary>
+        /// 物料
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(MaterialId))]
+        [MaterialSerializeFields]
+        public BdMaterial Material { get; set; }
+
+        /// <summary>
+        /// 批号
+        /// </summary>
+        [SugarColumn(ColumnDescription = "批号", Length = 100)]
+        public string BatchNo { get; set; }
+
+        /// <summary>
+        /// 批次档案
+        /// </summary>
+        [Navigate(NavigateType.Dynamic, $"[{{m:\"{nameof(BatchNo)}\",c:\"{nameof(BatchNo)}\"}},{{m:\"{nameof(MaterialId)}\",c:\"{nameof(MaterialId)}\"}}]")]
+        [CustomSerializeFields(false, nameof(BdBatchFile.Id), nameof(BdBatchFile.BatchNo))]
+        public BdBatchFile BatchFile { get; set; }
+
+        /// <summary>
+        /// 库区Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "库区Id")]
+        public long? WhAreaId { get; set; }
+
+        /// <summary>
+        /// 库区
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(WhAreaId))]
+        [CustomSerializeFields]
+        public BdWhArea WhArea { get; set; }
+
+        /// <summary>
+        /// 库位Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "库位Id")]
+        public long? WhLocId { get; set; }
+
+        /// <summary>
+        /// 库位
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(WhLocId))]
+        [CustomSerializeFields]
+        public BdWhLoc WhLoc { get; set; }
+
+        /// <summary>
+        /// 数量
+        /// </summary>
+        [SugarColumn(ColumnDescription = "数量")]
+        public decimal Qty { get; set; }
+        /// <summary>
+        /// 单位Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "单位Id")]
+        public long UnitId { get; set; }
+
+        /// <summary>
+        /// 单位
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(UnitId))]
+        [CustomSerializeFields]
+        public BdUnit Unit { get; set; }
+
+        /// <summary>
+        /// 货主Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "货主Id")]
+        public long OwnerId { get; set; }
+
+        /// <summary>
+        /// 货主
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(OwnerId))]
+        [CustomSerializeFields]
+        public BdOwner Owner { get; set; }
+
+        /// <summary>
+        /// 明细备注
+        /// </summary>
+        [SugarColumn(ColumnDescription = "明细备注", Length = 255)]
+        public string EntryMemo { get; set; }
+
+        /// <summary>
+        /// 生产日期
+        /// </summary>
+        [SugarColumn(ColumnDescription = "生产日期")]
+        public DateTime? ProduceDate { get; set; }
+
+        /// <summary>
+        /// 有效期至
+        /// </summary>
+        [SugarColumn(ColumnDescription = "有效期至")]
+        public DateTime? ExpiryDate { get; set; }
+
+        /// <summary>
+        /// 容器Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "容器Id")]
+        public long? ContainerId { get; set; }
+
+        /// <summary>
+        /// 容器信息
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(ContainerId))]
+        [CustomSerializeFields(showAll: false,nameof(BdContainer.Id), nameof(BdContainer.Number))]
+        public BdContainer Container { get; set; }
+
+        /// <summary>
+        /// 辅助属性值Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "辅助属性值Id")]
+        public long? AuxPropValueId { get; set; }
+
+        /// <summary>
+        /// 辅助属性
+        /// </summary>
+        [Navigate(NavigateType.OneToOne, nameof(AuxPropValueId))]
+        [CustomSerializeFields(showAll: true,nameof(BdAuxPropValue.StorageValue))]
+        public BdAuxPropValue AuxPropValue { get; set; }
+
+        /// <summary>
+        /// 成本拆分比例
+        /// </summary>
+        [SugarColumn(ColumnDescription = "成本拆分比例")]
+        public decimal? CostSplitRatio { get; set; }
+    }
+}
