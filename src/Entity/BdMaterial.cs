@@ -70,7 +70,7 @@ public class BdMaterial : EsBdEntityBase
     /// 保质期单位
     /// </summary>
     [SugarColumn(ColumnDescription = "保质期单位")]
-    public ExpUnit ExpUnit { get; set; } = ExpUnit.天;
+    public ExpUnit ExpUnit { get; set; } = ExpUnit.Day;
 
     /// <summary>
     /// 含税单价

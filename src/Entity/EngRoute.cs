@@ -26,7 +26,7 @@ public class EngRoute:BdEntityBase
     /// 业务属性
     /// </summary>
     [SugarColumn(ColumnDescription = "业务属性")]
-    public Enum.EngRouteBusinessProp BusinessProp { get; set; } = Enum.EngRouteBusinessProp.Norm;
+    public Enum.EngRouteBusinessProp BusinessProp { get; set; } = Enum.EngRouteBusinessProp.普通工艺;
 
     /// <summary>
     /// 工艺路线明细集合

@@ -1,5 +1,4 @@
 using Admin.NET.Core;
-using Admin.NET.Core.Service;
 using SqlSugar;
 
 namespace Lanvirex.Core.Entity;

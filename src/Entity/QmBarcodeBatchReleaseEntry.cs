@@ -10,6 +10,12 @@ namespace Lanvirex.Core.Entity
     public class QmBarcodeBatchReleaseEntry : EntryEntityBase
     {
         /// <summary>
+        /// 单据Id
+        /// </summary>
+        [SugarColumn(ColumnDescription = "单据Id")]
+        public long RootId { get; set; }
+
+        /// <summary>
         /// 条码Id
         /// </summary>
         [SugarColumn(ColumnDescription = "条码Id")]

@@ -10,6 +10,12 @@ namespace Lanvirex.Core.Entity;
 public class QmBarcodeRepairReworkEntry : EntryEntityBase
 {
     /// <summary>
+    /// 单据Id
+    /// </summary>
+    [SugarColumn(ColumnDescription = "单据Id")]
+    public long RootId { get; set; }
+
+    /// <summary>
     /// 返修工序号
     /// </summary>
     [SugarColumn(ColumnDescription = "返修工序号")]

@@ -1,0 +1,3 @@
+global using Admin.NET.Core;
+global using Lanvirex.Core.Enum;
+global using SqlSugar;
