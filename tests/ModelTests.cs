@@ -81,7 +81,7 @@ public class ModelTests
                 var names = navigate.GetNavigateType() switch
                 {
                     NavigateType.OneToOne => new[] { (type, navigate.Name) },
-                    NavigateType.OneToMany => new[] { (target, navigate.Name) },
+                    NavigateType.OneToMany => navigate.Name2 == null ? new[] { (target, navigate.Name) } : new[] { (target, navigate.Name), (type, navigate.Name2) },
                     _ => JArray.Parse(navigate.Name).SelectMany(u => new[] { (type, (string)u["m"]!), (target, (string)u["c"]!) }).ToArray()
                 };
                 faults.AddRange(names.Where(u => u.Item1.GetProperty(u.Item2) == null).Select(u => $"{type.Name}.{property.Name}: {u.Item1.Name} has no {u.Item2}"));

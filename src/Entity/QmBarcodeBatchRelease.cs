@@ -14,7 +14,7 @@ namespace Lanvirex.Core.Entity
         /// 明细
         /// </summary>
         [SugarColumn(ColumnDescription = "明细", IsIgnore = true)]
-        [Navigate(NavigateType.OneToMany, nameof(Id), nameof(QmBarcodeBatchReleaseEntry.RootId))]
+        [Navigate(NavigateType.OneToMany, nameof(QmBarcodeBatchReleaseEntry.RootId), nameof(Id))]
         public List<QmBarcodeBatchReleaseEntry> Entries { get; set; }
     }
 }

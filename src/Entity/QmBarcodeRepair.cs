@@ -215,7 +215,7 @@ namespace Lanvirex.Core.Entity
         /// 返工明细
         /// </summary>
         [SugarColumn(ColumnDescription = "返工明细", IsIgnore = true)]
-        [Navigate(NavigateType.OneToMany, nameof(Id), nameof(QmBarcodeRepairReworkEntry.RootId))]
+        [Navigate(NavigateType.OneToMany, nameof(QmBarcodeRepairReworkEntry.RootId), nameof(Id))]
         public List<QmBarcodeRepairReworkEntry> ReworkEntries { get; set; }
     }
 }
