@@ -82,7 +82,7 @@ public static class TypeBuilderExtension
 
         //Get Method
         var getMethod = typeBuilder.DefineMethod("get_" + propertyName,
-            MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.HideBySig | MethodAttributes.SpecialName, propertyType, Type.EmptyTypes);
+            MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.SpecialName, propertyType, Type.EmptyTypes);
         // The getter simply loads the backing field from this.
         var getIL = getMethod.GetILGenerator();
         getIL.Emit(OpCodes.Ldarg_0);
@@ -91,7 +91,7 @@ public static class TypeBuilderExtension
 
         //Set Method
         var setMethod = typeBuilder.DefineMethod("set_" + propertyName,
-            MethodAttributes.FamANDAssem | MethodAttributes.Family | MethodAttributes.HideBySig | MethodAttributes.SpecialName, null, new Type[] { propertyType });
+            MethodAttributes.Public | MethodAttributes.HideBySig | MethodAttributes.SpecialName, null, new Type[] { propertyType });
         var setIL = setMethod.GetILGenerator();
         var modifyProperty = setIL.DefineLabel();
         var exitSet = setIL.DefineLabel();
