@@ -28,14 +28,14 @@ public static class ReflectionExtension
     /// <summary>
     /// 获取类型描述特性
     /// </summary>
-    /// <param name="field"></param>
+    /// <param name="type"></param>
     /// <typeparam name="T"></typeparam>
     /// <returns></returns>
-    public static T? GetDescriptionValue<T>(this Type field)
+    public static T? GetDescriptionValue<T>(this Type type)
         where T : Attribute
     {
         // The false argument means base classes are not searched.
-        var attributes = field.GetCustomAttributes(typeof(T), false);
+        var attributes = type.GetCustomAttributes(typeof(T), false);
         if (attributes.Length == 0)
             return null;
 
