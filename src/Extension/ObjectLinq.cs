@@ -52,10 +52,9 @@ public static class ObjectLinq
     /// <returns></returns>
     public static object OrderBy(object list, Type genericType, string orderByPropName, Type propType)
     {
-        var enumerableType = typeof(Enumerable);
         // Selects OrderBy(source, keySelector) without a comparer. propType must equal the
         // property's type exactly, or the compiled delegate will not bind.
-        var method = enumerableType.GetMethods().First(m => m.Name == "OrderBy" && m.IsGenericMethod && m.GetGenericArguments().Length == 2 && m.GetParameters().Length == 2).MakeGenericMethod(genericType, propType);
+        var method = typeof(Enumerable).GetMethods().First(m => m.Name == "OrderBy" && m.IsGenericMethod && m.GetGenericArguments().Length == 2 && m.GetParameters().Length == 2).MakeGenericMethod(genericType, propType);
         var parameter = Expression.Parameter(genericType, "u");
         // Expression.Property throws ArgumentException if genericType has no such property.
         var property = Expression.Property(parameter, orderByPropName);
