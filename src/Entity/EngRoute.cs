@@ -5,7 +5,7 @@ namespace Lanvirex.Core.Entity;
 /// <summary>
 /// Table name is left null so SqlSugar names it after the class. Entries load by matching each
 /// EngRouteEntry.Id to this route's key. Each entry has its own EntryId as primary key.
-/// BusinessProp starts as Norm unless set.
+/// BusinessProp starts as 普通工艺 unless set.
 /// </summary>
 [SugarTable(null, "工艺路线")]
 public class EngRoute:BdEntityBase
